@@ -1,0 +1,1 @@
+dotnet run -- Chartboost Heyzap "Heyzap Video Add" StartApp | diff - test.out
